@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace SimleReflection
+{
+    public partial class App : Application
+    {
+    }
+}
